@@ -26,6 +26,7 @@ public static class Program
         string rest = words.Length > 1 ? words[1] : string.Empty;
         int frames;
         UnityEngine.KeyCode key;
+        snake game = Program.Find<snake>();
         if (words[0] == "click" && Program.Aim(rest))
         {
             UnityEngine.Engine.Frame();
@@ -44,10 +45,10 @@ public static class Program
                 UnityEngine.Engine.Frame();
             }
         }
-        else if (words[0] == "kongregate" && Program.Find<snake>() != null)
+        else if (words[0] == "kongregate" && game != null)
         {
-            Program.Find<snake>().OnKongregateAPILoaded(rest);
-            Console.WriteLine("kongregate: signed in as " + Program.Find<snake>().username + " (" + Program.Find<snake>().userId + ")");
+            game.OnKongregateAPILoaded(rest);
+            Console.WriteLine("kongregate: signed in as " + game.username + " (" + game.userId + ")");
         }
         else
         {

@@ -40,12 +40,11 @@ namespace UnityEngine
             }
             foreach (Coroutine coroutine in Engine.coroutines.ToArray())
             {
-                object waiting = coroutine.routine.Current;
                 if (!coroutine.owner)
                 {
                     Engine.coroutines.Remove(coroutine);
                 }
-                else if (!(waiting is WaitForSeconds && Time.time + Time.deltaTime / 2 < ((WaitForSeconds)waiting).until) && !(waiting is Coroutine && !((Coroutine)waiting).done))
+                else if (!Engine.Waiting(coroutine.routine.Current))
                 {
                     Engine.Resume(coroutine);
                 }
@@ -97,6 +96,15 @@ namespace UnityEngine
             Engine.coroutines.Add(coroutine);
             Engine.Resume(coroutine);
             return coroutine;
+        }
+
+        private static bool Waiting(object yielded)
+        {
+            if (yielded is WaitForSeconds)
+            {
+                return Time.time + Time.deltaTime / 2 < ((WaitForSeconds)yielded).until;
+            }
+            return yielded is Coroutine && !((Coroutine)yielded).done;
         }
 
         private static void Resume(Coroutine coroutine)
