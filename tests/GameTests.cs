@@ -188,6 +188,17 @@ public class GameTests
         }
         this.Run(1);
         Assert.True(game.transform.position.z < before.z);
+        this.Run(game.snakeTurn);
+        Program.Run("key RightArrow");
+        this.Run(game.snakeTurn);
+        Program.Run("key UpArrow");
+        this.Run(90);
+        Assert.Equal(4, game.viewSide);
+        this.Run(game.snakeTurn);
+        Program.Run("key DownArrow");
+        this.Run(90);
+        Assert.Equal(3, game.viewSide);
+        Assert.Equal(new UnityEngine.Vector3(0, 90, 0), game.CenterSphere.transform.eulerAngles);
     }
 
     [Fact]
@@ -318,6 +329,7 @@ public class GameTests
     public void FourthFruitOfAKindPullsTheRestOfThatKind()
     {
         snake game = this.Play();
+        game.maxFruit = 0;
         UnityEngine.GameObject[] kept = new UnityEngine.GameObject[6];
         for (int i = 0; i < 4; i++)
         {
@@ -328,6 +340,12 @@ public class GameTests
         this.RunUntil(() => Boo.Lang.Runtime.RuntimeServices.ToBool(game.dragFruit), kept);
         Assert.False(kept[3]);
         Assert.Contains("page: kongregate.stats.submit(Same Fruit, 1)", this.output.ToString());
+        for (int i = 0; i < 5; i++)
+        {
+            float speed = kept[4].rigidbody.velocity.x;
+            this.Run(1, kept);
+            Assert.InRange(kept[4].rigidbody.velocity.x - speed, 0, (game.transform.position.x - kept[4].transform.position.x) * 2 * UnityEngine.Time.deltaTime + 0.0001f);
+        }
         this.RunUntil(() => !Boo.Lang.Runtime.RuntimeServices.ToBool(game.dragFruit), kept);
         Assert.False(kept[4]);
         Assert.True(kept[5]);

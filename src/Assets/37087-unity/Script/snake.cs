@@ -42,6 +42,7 @@ public class snake : UnityEngine.MonoBehaviour
     public int lastFruitCount;
     public string lastFruit;
     public System.Object dragFruit;
+    public bool draggingFruit;
     public float startTime;
     public int score;
     public int time;
@@ -156,8 +157,9 @@ public class snake : UnityEngine.MonoBehaviour
             this.moveSnake();
             this.checkFruitAlignment();
             this.checkWalls();
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.dragFruit))
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.dragFruit) && !this.draggingFruit)
             {
+                this.draggingFruit = true;
                 this.StartCoroutine_Auto(this.dragFruitToSnake());
             }
             if ((this.buttonDelay > ((int)0)))
@@ -440,6 +442,7 @@ public class snake : UnityEngine.MonoBehaviour
                 this.lastFruitCount = ((int)0);
                 this.lastFruit = string.Empty;
                 this.dragFruit = false;
+                this.draggingFruit = false;
                 break;
             }
         }
@@ -1630,7 +1633,7 @@ public class snake : UnityEngine.MonoBehaviour
                     {
                         if ((this.goToSide == ((int)4)))
                         {
-                            this.CenterSphere.transform.Rotate(UnityEngine.Vector3.forward);
+                            this.CenterSphere.transform.Rotate(UnityEngine.Vector3.right);
                             if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) >= ((int)90)))
                             {
                                 UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
@@ -1646,7 +1649,7 @@ public class snake : UnityEngine.MonoBehaviour
                         {
                             if ((this.goToSide == ((int)5)))
                             {
-                                this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.forward);
+                                this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.right);
                                 if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) <= ((int)270)))
                                 {
                                     UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
@@ -1770,7 +1773,7 @@ public class snake : UnityEngine.MonoBehaviour
                             {
                                 if ((this.goToSide == ((int)4)))
                                 {
-                                    this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.forward);
+                                    this.CenterSphere.transform.Rotate(UnityEngine.Vector3.right);
                                     if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) >= ((int)90)))
                                     {
                                         UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
@@ -1786,7 +1789,7 @@ public class snake : UnityEngine.MonoBehaviour
                                 {
                                     if ((this.goToSide == ((int)5)))
                                     {
-                                        this.CenterSphere.transform.Rotate(UnityEngine.Vector3.forward);
+                                        this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.right);
                                         if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) <= ((int)270)))
                                         {
                                             UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
@@ -1824,7 +1827,7 @@ public class snake : UnityEngine.MonoBehaviour
                             {
                                 if ((this.goToSide == ((int)1)))
                                 {
-                                    this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.forward);
+                                    this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.right);
                                     if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) <= ((int)2)))
                                     {
                                         UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
@@ -1856,7 +1859,7 @@ public class snake : UnityEngine.MonoBehaviour
                                     {
                                         if ((this.goToSide == ((int)3)))
                                         {
-                                            this.CenterSphere.transform.Rotate(UnityEngine.Vector3.forward);
+                                            this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.right);
                                             if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) <= ((int)2)))
                                             {
                                                 UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
@@ -1894,7 +1897,7 @@ public class snake : UnityEngine.MonoBehaviour
                                 {
                                     if ((this.goToSide == ((int)1)))
                                     {
-                                        this.CenterSphere.transform.Rotate(UnityEngine.Vector3.forward);
+                                        this.CenterSphere.transform.Rotate(UnityEngine.Vector3.right);
                                         if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) <= ((int)2)))
                                         {
                                             UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
@@ -1926,7 +1929,7 @@ public class snake : UnityEngine.MonoBehaviour
                                         {
                                             if ((this.goToSide == ((int)3)))
                                             {
-                                                this.CenterSphere.transform.Rotate(-UnityEngine.Vector3.forward);
+                                                this.CenterSphere.transform.Rotate(UnityEngine.Vector3.right);
                                                 if ((((float)this.CenterSphere.transform.rotation.eulerAngles.x) <= ((int)2)))
                                                 {
                                                     UnityEngine.Quaternion sphereRotation = this.CenterSphere.transform.rotation;
