@@ -17,8 +17,10 @@ public class GameTests
     private snake Load()
     {
         snake game;
+        string prefs = System.IO.File.Exists("PlayerPrefs.txt") ? System.IO.File.ReadAllText("PlayerPrefs.txt") : string.Empty;
         do
         {
+            System.IO.File.WriteAllText("PlayerPrefs.txt", prefs);
             Program.Begin();
             Program.Run("click Level 1");
             game = Program.Find<snake>();
@@ -40,7 +42,7 @@ public class GameTests
         foreach (UnityEngine.GameObject gameObject in UnityEngine.Engine.scene)
         {
             UnityEngine.Vector3 position = gameObject.transform.position;
-            if (gameObject.tag == "Fruit" && gameObject.rigidbody.isKinematic && Array.IndexOf(keep, gameObject) < 0 && Math.Abs(position.y) < 1 && Math.Abs(position.z) < 1)
+            if (gameObject.tag == "Fruit" && gameObject.rigidbody.isKinematic && Array.IndexOf(keep, gameObject) < 0 && Math.Abs(position.y) < 2 && Math.Abs(position.z) < 2)
             {
                 gameObject.transform.position = new UnityEngine.Vector3(position.x, 5, position.z);
             }
