@@ -10,11 +10,6 @@ namespace Boo.Lang.Runtime
             return value is bool ? (bool)value : value != null;
         }
 
-        public static object Coerce(object value, Type toType)
-        {
-            return value == null || toType.IsInstanceOfType(value) ? value : Convert.ChangeType(value, toType);
-        }
-
         public static int UnboxInt32(object value)
         {
             return Convert.ToInt32(value);

@@ -168,21 +168,11 @@ public class snake : UnityEngine.MonoBehaviour
             }
             for (int i = this.bodyArray.length; (i > ((int)0)); i--)
             {
-                object bodyObject = this.bodyArray[(i - ((int)1))];
-                if (!(bodyObject is UnityEngine.GameObject))
-                {
-                    bodyObject = Boo.Lang.Runtime.RuntimeServices.Coerce(bodyObject, typeof(UnityEngine.GameObject));
-                }
-                UnityEngine.GameObject currentBody = (UnityEngine.GameObject)bodyObject;
+                UnityEngine.GameObject currentBody = (UnityEngine.GameObject)this.bodyArray[i - 1];
                 UnityEngine.GameObject parent = (UnityEngine.GameObject)null;
                 if (((i - ((int)1)) > ((int)0)))
                 {
-                    object parentObject = this.bodyArray[(i - ((int)2))];
-                    if (!(parentObject is UnityEngine.GameObject))
-                    {
-                        parentObject = Boo.Lang.Runtime.RuntimeServices.Coerce(parentObject, typeof(UnityEngine.GameObject));
-                    }
-                    parent = (UnityEngine.GameObject)parentObject;
+                    parent = (UnityEngine.GameObject)this.bodyArray[i - 2];
                 }
                 else
                 {
@@ -323,12 +313,7 @@ public class snake : UnityEngine.MonoBehaviour
                 int i = this.bodyArray.length;
                 while ((i > ((int)0)))
                 {
-                    object bodyObject = this.bodyArray[(i - ((int)1))];
-                    if (!(bodyObject is UnityEngine.GameObject))
-                    {
-                        bodyObject = Boo.Lang.Runtime.RuntimeServices.Coerce(bodyObject, typeof(UnityEngine.GameObject));
-                    }
-                    UnityEngine.GameObject body = (UnityEngine.GameObject)bodyObject;
+                    UnityEngine.GameObject body = (UnityEngine.GameObject)this.bodyArray[i - 1];
                     UnityEngine.Object.Destroy((UnityEngine.Object)body);
                     yield return (UnityEngine.WaitForSeconds)new UnityEngine.WaitForSeconds(((float)0.1f));
                     i--;
@@ -344,12 +329,7 @@ public class snake : UnityEngine.MonoBehaviour
         UnityEngine.Vector3 newPosition = new UnityEngine.Vector3();
         if ((((int)this.bodyArray.length) > ((int)0)))
         {
-            object lastObject = this.bodyArray[(this.bodyArray.length - ((int)1))];
-            if (!(lastObject is UnityEngine.GameObject))
-            {
-                lastObject = Boo.Lang.Runtime.RuntimeServices.Coerce(lastObject, typeof(UnityEngine.GameObject));
-            }
-            UnityEngine.GameObject lastForm = (UnityEngine.GameObject)lastObject;
+            UnityEngine.GameObject lastForm = (UnityEngine.GameObject)this.bodyArray[this.bodyArray.length - 1];
             newPosition = lastForm.transform.position;
         }
         else
@@ -365,12 +345,7 @@ public class snake : UnityEngine.MonoBehaviour
         int i = ((int)0);
         for (; (i < this.fruitArray.length); i++)
         {
-            object fruitObject = this.fruitArray[i];
-            if (!(fruitObject is UnityEngine.GameObject))
-            {
-                fruitObject = Boo.Lang.Runtime.RuntimeServices.Coerce(fruitObject, typeof(UnityEngine.GameObject));
-            }
-            fruit = (UnityEngine.GameObject)fruitObject;
+            fruit = (UnityEngine.GameObject)this.fruitArray[i];
             if (!(bool)fruit)
             {
                 this.fruitArray.splice(i, ((int)1));
@@ -416,12 +391,7 @@ public class snake : UnityEngine.MonoBehaviour
                 int i = ((int)0);
                 for (; (i < this.fruitArray.length); i++)
                 {
-                    object fruitObject = this.fruitArray[i];
-                    if (!(fruitObject is UnityEngine.GameObject))
-                    {
-                        fruitObject = Boo.Lang.Runtime.RuntimeServices.Coerce(fruitObject, typeof(UnityEngine.GameObject));
-                    }
-                    UnityEngine.GameObject selectedFruit = (UnityEngine.GameObject)fruitObject;
+                    UnityEngine.GameObject selectedFruit = (UnityEngine.GameObject)this.fruitArray[i];
                     if ((bool)selectedFruit)
                     {
                         if ((((string)((UnityEngine.Object)selectedFruit).name) == ((string)this.lastFruit)))
