@@ -67,64 +67,64 @@ public class snake : UnityEngine.MonoBehaviour
     public virtual void OnKongregateAPILoaded(string userInfoString)
     {
         this.isKongregate = true;
-        System.String[] userInfo = ((System.String)userInfoString).@Split(new char[] {(System.Char)@"|"[(((int)0))]});
-        this.userId = UnityScript.Lang.UnityBuiltins.parseInt(userInfo[(((int)0))]);
-        this.username = userInfo[(((int)1))];
-        this.gameAuthToken = userInfo[(((int)2))];
+        string[] userInfo = userInfoString.Split('|');
+        this.userId = UnityScript.Lang.UnityBuiltins.parseInt(userInfo[0]);
+        this.username = userInfo[1];
+        this.gameAuthToken = userInfo[2];
     }
     
     public virtual void Start()
     {
-        this.snakeMove = ((float)0.9f);
+        this.snakeMove = 0.9f;
         this.bodyArray = new UnityScript.Lang.Array();
         this.fruitArray = new UnityScript.Lang.Array();
-        this.rotationSpeed = UnityEngine.Time.deltaTime * ((float)1f);
+        this.rotationSpeed = UnityEngine.Time.deltaTime * 1f;
         this.snakeDirection = "POSX";
-        this.viewSide = ((int)0);
-        this.goToSide = ((int)0);
+        this.viewSide = 0;
+        this.goToSide = 0;
         this.rotation = false;
-        this.buttonDelay = ((int)0);
-        this.snakeTurn = ((int)20);
+        this.buttonDelay = 0;
+        this.snakeTurn = 20;
         this.headPosition = this.transform.position;
         this.tempPosition = this.headPosition;
         this.dead = false;
         this.dragFruit = false;
         this.lastFruit = string.Empty;
-        this.lastFruitCount = ((int)0);
-        this.score = ((int)0);
+        this.lastFruitCount = 0;
+        this.score = 0;
         this.shouldStop = true;
-        this.time = ((int)0);
+        this.time = 0;
         this.scoreArray = new UnityScript.Lang.Array();
-        this.scoreArray[(((int)0))] = (System.Object)((int)10);
-        this.scoreArray[(((int)1))] = (System.Object)((int)5);
-        this.scoreArray[(((int)2))] = (System.Object)((int)20);
-        this.scoreArray[(((int)3))] = (System.Object)((int)15);
-        this.scoreArray[(((int)4))] = (System.Object)((int)15);
-        this.scoreArray[(((int)5))] = (System.Object)(-((int)5));
-        this.scoreArray[(((int)6))] = (System.Object)(-((int)10));
+        this.scoreArray[0] = 10;
+        this.scoreArray[1] = 5;
+        this.scoreArray[2] = 20;
+        this.scoreArray[3] = 15;
+        this.scoreArray[4] = 15;
+        this.scoreArray[5] = -5;
+        this.scoreArray[6] = -10;
         this.started = false;
         this.hSliderValue = UnityEngine.PlayerPrefs.GetFloat("hSliderValue");
-        if ((this.hSliderValue == ((int)0)))
+        if (this.hSliderValue == 0)
         {
             this.hSliderValue = 4;
         }
         this.highScore = UnityEngine.PlayerPrefs.GetInt("highScore");
         this.showSound = false;
-        this.soundPanel.renderer.enabled = ((bool)false);
-        this.x = ((int)1);
-        this.y = ((int)0);
-        this.z = ((int)0);
-        this.testCount = ((int)200);
-        int i = ((int)0);
-        for (; (i <= this.fruitCount); i++)
+        this.soundPanel.renderer.enabled = false;
+        this.x = 1;
+        this.y = 0;
+        this.z = 0;
+        this.testCount = 200;
+        int i = 0;
+        for (; i <= this.fruitCount; i++)
         {
             this.addFruit();
         }
-        i = ((int)0);
-        for (; (i < UnityScript.Lang.Extensions.get_length((System.Array)this.wallBlocks)); i++)
+        i = 0;
+        for (; i < UnityScript.Lang.Extensions.get_length(this.wallBlocks); i++)
         {
             UnityEngine.GameObject currentWall = this.wallBlocks[i];
-            if ((((string)currentWall.tag) == ((string)"Wall0")))
+            if (currentWall.tag == "Wall0")
             {
                 currentWall.active = false;
             }
@@ -135,24 +135,24 @@ public class snake : UnityEngine.MonoBehaviour
         }
         this.scoreAddLabel.text = string.Empty;
         this.checkFruitAlignment();
-        UnityEngine.Application.ExternalEval((("if(typeof(kongregateUnitySupport) != \'undefined\'){" + " kongregateUnitySupport.initAPI(\'snake.js\', \'OnKongregateAPILoaded\');") + "}"));
+        UnityEngine.Application.ExternalEval("if(typeof(kongregateUnitySupport) != 'undefined'){" + " kongregateUnitySupport.initAPI('snake.js', 'OnKongregateAPILoaded');" + "}");
     }
     
     public virtual void Update()
     {
-        this.audio.volume = (this.hSliderValue / ((float)200));
+        this.audio.volume = this.hSliderValue / 200;
         UnityEngine.PlayerPrefs.SetFloat("hSliderValue", this.hSliderValue);
-        if ((Boo.Lang.Runtime.RuntimeServices.ToBool(this.dead) || Boo.Lang.Runtime.RuntimeServices.ToBool(this.shouldStop)))
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.dead) || Boo.Lang.Runtime.RuntimeServices.ToBool(this.shouldStop))
         {
             return;
         }
-        this.time = (this.time + ((int)1));
-        this.timeLabel.text = "Time: " + UnityEngine.Mathf.Floor((float)(this.time / ((int)50)));
-        if ((((this.time % ((int)200)) == ((int)0)) && ((string)this.scoreAddLabel.text) != ((string)string.Empty)))
+        this.time = this.time + 1;
+        this.timeLabel.text = "Time: " + UnityEngine.Mathf.Floor(this.time / 50);
+        if (this.time % 200 == 0 && this.scoreAddLabel.text != string.Empty)
         {
             this.scoreAddLabel.text = string.Empty;
         }
-        if ((!Boo.Lang.Runtime.RuntimeServices.ToBool(this.rotation)))
+        if (!Boo.Lang.Runtime.RuntimeServices.ToBool(this.rotation))
         {
             this.moveSnake();
             this.checkFruitAlignment();
@@ -162,15 +162,15 @@ public class snake : UnityEngine.MonoBehaviour
                 this.draggingFruit = true;
                 this.StartCoroutine_Auto(this.dragFruitToSnake());
             }
-            if ((this.buttonDelay > ((int)0)))
+            if (this.buttonDelay > 0)
             {
-                this.buttonDelay = (this.buttonDelay - ((int)1));
+                this.buttonDelay = this.buttonDelay - 1;
             }
-            for (int i = this.bodyArray.length; (i > ((int)0)); i--)
+            for (int i = this.bodyArray.length; i > 0; i--)
             {
                 UnityEngine.GameObject currentBody = (UnityEngine.GameObject)this.bodyArray[i - 1];
-                UnityEngine.GameObject parent = (UnityEngine.GameObject)null;
-                if (((i - ((int)1)) > ((int)0)))
+                UnityEngine.GameObject parent = null;
+                if (i - 1 > 0)
                 {
                     parent = (UnityEngine.GameObject)this.bodyArray[i - 2];
                 }
@@ -179,20 +179,20 @@ public class snake : UnityEngine.MonoBehaviour
                     parent = this.gameObject;
                 }
                 currentBody.transform.position = UnityEngine.Vector3.Lerp(currentBody.transform.position, parent.transform.position, UnityEngine.Time.deltaTime * this.snakeMove);
-                if ((i == ((int)1)))
+                if (i == 1)
                 {
                     currentBody.tag = "Untagged";
                 }
             }
-            if ((this.testCount > ((int)0)))
+            if (this.testCount > 0)
             {
-                this.testCount = (this.testCount - ((int)1));
+                this.testCount = this.testCount - 1;
             }
             else
             {
-                if ((this.testCount == ((int)0)))
+                if (this.testCount == 0)
                 {
-                    this.testCount = ((int)200);
+                    this.testCount = 200;
                     this.setTempPosition();
                     this.addFruit();
                 }
@@ -206,37 +206,37 @@ public class snake : UnityEngine.MonoBehaviour
     
     public virtual void addFruit()
     {
-        float innerDistance = (float)9.5;
-        if ((((int)this.fruitArray.length) < this.maxFruit))
+        float innerDistance = 9.5f;
+        if (this.fruitArray.length < this.maxFruit)
         {
-            int fruitIndex = UnityEngine.Random.Range(((int)0), ((int)7));
+            int fruitIndex = UnityEngine.Random.Range(0, 7);
             float fruitPosX = UnityEngine.Random.Range(-innerDistance, innerDistance);
-            fruitPosX = UnityEngine.Mathf.Ceil((fruitPosX * ((int)2))) / ((int)2);
+            fruitPosX = UnityEngine.Mathf.Ceil(fruitPosX * 2) / 2;
             float fruitPosY = UnityEngine.Random.Range(-innerDistance, innerDistance);
-            fruitPosY = UnityEngine.Mathf.Ceil((fruitPosY * ((int)2))) / ((int)2);
+            fruitPosY = UnityEngine.Mathf.Ceil(fruitPosY * 2) / 2;
             float fruitPosZ = UnityEngine.Random.Range(-innerDistance, innerDistance);
-            fruitPosZ = UnityEngine.Mathf.Ceil((fruitPosZ * ((int)2))) / ((int)2);
+            fruitPosZ = UnityEngine.Mathf.Ceil(fruitPosZ * 2) / 2;
             UnityEngine.GameObject Fruit = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(this.Fruits[fruitIndex], new UnityEngine.Vector3(fruitPosX, fruitPosY, fruitPosZ), UnityEngine.Quaternion.identity);
             Fruit.tag = "Fruit";
-            int randomX = UnityEngine.Random.Range(((int)0), ((int)360));
+            int randomX = UnityEngine.Random.Range(0, 360);
             UnityEngine.Vector3 fruitAngles = Fruit.transform.eulerAngles;
             fruitAngles.x = randomX;
             Fruit.transform.eulerAngles = fruitAngles;
-            int randomY = UnityEngine.Random.Range(((int)0), ((int)360));
+            int randomY = UnityEngine.Random.Range(0, 360);
             fruitAngles = Fruit.transform.eulerAngles;
             fruitAngles.y = randomY;
             Fruit.transform.eulerAngles = fruitAngles;
-            int randomZ = UnityEngine.Random.Range(((int)0), ((int)360));
+            int randomZ = UnityEngine.Random.Range(0, 360);
             fruitAngles = Fruit.transform.eulerAngles;
             fruitAngles.z = randomZ;
             Fruit.transform.eulerAngles = fruitAngles;
             UnityEngine.MeshCollider fruitCollider = (UnityEngine.MeshCollider)Fruit.AddComponent("MeshCollider");
-            fruitCollider.isTrigger = ((bool)true);
+            fruitCollider.isTrigger = true;
             UnityEngine.Rigidbody fruitPhysics = (UnityEngine.Rigidbody)Fruit.AddComponent("Rigidbody");
-            fruitPhysics.isKinematic = ((bool)true);
-            fruitPhysics.useGravity = ((bool)false);
+            fruitPhysics.isKinematic = true;
+            fruitPhysics.useGravity = false;
             Fruit.AddComponent(typeof(fruit));
-            fruit fruitScript = (fruit)Fruit.GetComponent<fruit>();
+            fruit fruitScript = Fruit.GetComponent<fruit>();
             fruitScript.score = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(this.scoreArray[fruitIndex]);
             this.fruitArray.push(Fruit);
         }
@@ -244,61 +244,61 @@ public class snake : UnityEngine.MonoBehaviour
     
     public virtual System.Collections.IEnumerator OnTriggerEnter(UnityEngine.Collider collision)
     {
-        if ((((string)collision.gameObject.tag) == ((string)"Fruit")))
+        if (collision.gameObject.tag == "Fruit")
         {
-            this.audio.PlayOneShot(this.fruitEatSound, (this.hSliderValue / ((int)10)));
-            UnityEngine.Object.Destroy((UnityEngine.Object)collision.gameObject);
+            this.audio.PlayOneShot(this.fruitEatSound, this.hSliderValue / 10);
+            UnityEngine.Object.Destroy(collision.gameObject);
             UnityEngine.GameObject newChain = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(this.SnakeBody, this.tempPosition, UnityEngine.Quaternion.identity);
             this.bodyArray.push(newChain);
-            if ((((float)this.snakeMove) <= ((float)this.maxSpeed)))
+            if (this.snakeMove <= this.maxSpeed)
             {
-                this.snakeMove = ((float)this.snakeMove + (((float)0.1f)));
+                this.snakeMove = this.snakeMove + 0.1f;
             }
-            if ((((string)this.lastFruit) == ((string)((UnityEngine.Object)collision.gameObject).name)))
+            if (this.lastFruit == collision.gameObject.name)
             {
-                this.lastFruitCount = (this.lastFruitCount + ((int)1));
+                this.lastFruitCount = this.lastFruitCount + 1;
             }
             else
             {
-                this.lastFruitCount = ((int)0);
+                this.lastFruitCount = 0;
             }
-            this.lastFruit = ((UnityEngine.Object)collision.gameObject).name;
-            if ((this.lastFruitCount >= ((int)3)))
+            this.lastFruit = collision.gameObject.name;
+            if (this.lastFruitCount >= 3)
             {
                 this.dragFruit = true;
-                UnityEngine.Application.ExternalCall("kongregate.stats.submit", new System.Object[] {"Same Fruit", (System.Object)((int)1)});
+                UnityEngine.Application.ExternalCall("kongregate.stats.submit", new System.Object[] {"Same Fruit", 1});
             }
-            fruit fruitScript = (fruit)collision.gameObject.GetComponent<fruit>();
-            this.score = ((int)this.score + fruitScript.score);
-            if ((this.score > this.highScore))
+            fruit fruitScript = collision.gameObject.GetComponent<fruit>();
+            this.score = this.score + fruitScript.score;
+            if (this.score > this.highScore)
             {
                 this.highScore = this.score;
                 UnityEngine.PlayerPrefs.SetInt("highScore", this.highScore);
             }
-            if ((fruitScript.score > ((int)0)))
+            if (fruitScript.score > 0)
             {
                 this.scoreAddLabel.text = "+" + fruitScript.score;
                 UnityEngine.Color labelColor = this.scoreAddLabel.color;
-                labelColor.r = ((int)1);
+                labelColor.r = 1;
                 this.scoreAddLabel.color = labelColor;
                 labelColor = this.scoreAddLabel.color;
-                labelColor.g = ((float)0.78f);
+                labelColor.g = 0.78f;
                 this.scoreAddLabel.color = labelColor;
                 labelColor = this.scoreAddLabel.color;
-                labelColor.b = ((int)0);
+                labelColor.b = 0;
                 this.scoreAddLabel.color = labelColor;
             }
             else
             {
                 this.scoreAddLabel.text = string.Empty + fruitScript.score;
                 UnityEngine.Color labelColor = this.scoreAddLabel.color;
-                labelColor.r = ((int)1);
+                labelColor.r = 1;
                 this.scoreAddLabel.color = labelColor;
                 labelColor = this.scoreAddLabel.color;
-                labelColor.g = ((int)0);
+                labelColor.g = 0;
                 this.scoreAddLabel.color = labelColor;
                 labelColor = this.scoreAddLabel.color;
-                labelColor.b = ((int)0);
+                labelColor.b = 0;
                 this.scoreAddLabel.color = labelColor;
             }
             this.setTempPosition();
@@ -306,20 +306,20 @@ public class snake : UnityEngine.MonoBehaviour
         }
         else
         {
-            if ((((string)collision.gameObject.tag) == ((string)"Snake Body")) || (((string)collision.gameObject.tag) == ((string)"Wall")))
+            if (collision.gameObject.tag == "Snake Body" || collision.gameObject.tag == "Wall")
             {
                 this.dead = true;
                 int bodyLength = this.bodyArray.length;
                 int i = this.bodyArray.length;
-                while ((i > ((int)0)))
+                while (i > 0)
                 {
                     UnityEngine.GameObject body = (UnityEngine.GameObject)this.bodyArray[i - 1];
-                    UnityEngine.Object.Destroy((UnityEngine.Object)body);
-                    yield return (UnityEngine.WaitForSeconds)new UnityEngine.WaitForSeconds(((float)0.1f));
+                    UnityEngine.Object.Destroy(body);
+                    yield return new UnityEngine.WaitForSeconds(0.1f);
                     i--;
                 }
-                UnityEngine.Application.ExternalCall("kongregate.stats.submit", new System.Object[] {"Leaderboard", (System.Object)this.highScore});
-                UnityEngine.Application.ExternalCall("kongregate.stats.submit", new System.Object[] {"Body Length", (System.Object)bodyLength});
+                UnityEngine.Application.ExternalCall("kongregate.stats.submit", new System.Object[] {"Leaderboard", this.highScore});
+                UnityEngine.Application.ExternalCall("kongregate.stats.submit", new System.Object[] {"Body Length", bodyLength});
             }
         }
     }
@@ -327,7 +327,7 @@ public class snake : UnityEngine.MonoBehaviour
     public virtual void setTempPosition()
     {
         UnityEngine.Vector3 newPosition = new UnityEngine.Vector3();
-        if ((((int)this.bodyArray.length) > ((int)0)))
+        if (this.bodyArray.length > 0)
         {
             UnityEngine.GameObject lastForm = (UnityEngine.GameObject)this.bodyArray[this.bodyArray.length - 1];
             newPosition = lastForm.transform.position;
@@ -341,40 +341,40 @@ public class snake : UnityEngine.MonoBehaviour
     
     public virtual void checkFruitAlignment()
     {
-        UnityEngine.GameObject fruit = (UnityEngine.GameObject)null;
-        int i = ((int)0);
-        for (; (i < this.fruitArray.length); i++)
+        UnityEngine.GameObject fruit = null;
+        int i = 0;
+        for (; i < this.fruitArray.length; i++)
         {
             fruit = (UnityEngine.GameObject)this.fruitArray[i];
-            if (!(bool)fruit)
+            if (!fruit)
             {
-                this.fruitArray.splice(i, ((int)1));
+                this.fruitArray.splice(i, 1);
             }
         }
     }
     
     public virtual void checkWalls()
     {
-        int i = ((int)0);
-        for (; (i < UnityScript.Lang.Extensions.get_length((System.Array)this.walls)); i++)
+        int i = 0;
+        for (; i < UnityScript.Lang.Extensions.get_length(this.walls); i++)
         {
             UnityEngine.GameObject wall = this.walls[i];
             UnityEngine.Color wallColor = wall.renderer.material.color;
-            wallColor.a = ((float)0);
+            wallColor.a = 0;
             wall.renderer.material.color = wallColor;
         }
         {
-            float j = ((float)1);
-            for (; (j <= ((float)5)); j += ((int)1))
+            float j = 1;
+            for (; j <= 5; j += 1)
             {
-                UnityEngine.Collider[] hits = UnityEngine.Physics.OverlapSphere(this.transform.position, (float)(this.wallDistance / j));
-                i = ((int)0);
-                for (; (i < ((System.Array)hits).Length); i++)
+                UnityEngine.Collider[] hits = UnityEngine.Physics.OverlapSphere(this.transform.position, this.wallDistance / j);
+                i = 0;
+                for (; i < hits.Length; i++)
                 {
-                    if ((((string)hits[i].gameObject.tag) == ((string)"Wall")))
+                    if (hits[i].gameObject.tag == "Wall")
                     {
                         UnityEngine.Color hitColor = hits[i].renderer.material.color;
-                        hitColor.a = ((float)((float)0.1f * j));
+                        hitColor.a = 0.1f * j;
                         hits[i].renderer.material.color = hitColor;
                     }
                 }
@@ -386,30 +386,30 @@ public class snake : UnityEngine.MonoBehaviour
     {
         while (true)
         {
-            int count = ((int)0);
+            int count = 0;
             {
-                int i = ((int)0);
-                for (; (i < this.fruitArray.length); i++)
+                int i = 0;
+                for (; i < this.fruitArray.length; i++)
                 {
                     UnityEngine.GameObject selectedFruit = (UnityEngine.GameObject)this.fruitArray[i];
-                    if ((bool)selectedFruit)
+                    if (selectedFruit)
                     {
-                        if ((((string)((UnityEngine.Object)selectedFruit).name) == ((string)this.lastFruit)))
+                        if (selectedFruit.name == this.lastFruit)
                         {
-                            selectedFruit.rigidbody.isKinematic = ((bool)false);
-                            yield return (UnityEngine.Coroutine)StartCoroutine_Auto(this.MoveObject(selectedFruit, ((float)2f)));
-                            count = (count + ((int)1));
+                            selectedFruit.rigidbody.isKinematic = false;
+                            yield return this.StartCoroutine_Auto(this.MoveObject(selectedFruit, 2f));
+                            count = count + 1;
                         }
                         else
                         {
-                            selectedFruit.rigidbody.isKinematic = ((bool)true);
+                            selectedFruit.rigidbody.isKinematic = true;
                         }
                     }
                 }
             }
-            if ((count == ((int)0)))
+            if (count == 0)
             {
-                this.lastFruitCount = ((int)0);
+                this.lastFruitCount = 0;
                 this.lastFruit = string.Empty;
                 this.dragFruit = false;
                 this.draggingFruit = false;
@@ -422,7 +422,7 @@ public class snake : UnityEngine.MonoBehaviour
     {
         UnityEngine.Vector3 magnetField = this.transform.position - selectedFruit.transform.position;
         selectedFruit.rigidbody.AddForce(magnetField * time);
-        yield return (UnityEngine.Object)null;
+        yield return null;
     }
     
     public virtual void Awake()
@@ -436,9 +436,9 @@ public class snake : UnityEngine.MonoBehaviour
         this.highScoreLabel.text = "High: " + this.highScore;
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.shouldStop))
         {
-            if ((!Boo.Lang.Runtime.RuntimeServices.ToBool(this.started)))
+            if (!Boo.Lang.Runtime.RuntimeServices.ToBool(this.started))
             {
-                if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)((UnityEngine.Screen.width / ((int)2)) - ((int)50)), (float)(UnityEngine.Screen.height / ((int)2)), (float)((int)100), (float)((int)30)), "Start", this.buttonStyle))
+                if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 50, UnityEngine.Screen.height / 2, 100, 30), "Start", this.buttonStyle))
                 {
                     this.gameTitle.GetComponent<UnityEngine.TextMesh>().text = string.Empty;
                     this.shouldStop = false;
@@ -447,43 +447,43 @@ public class snake : UnityEngine.MonoBehaviour
             }
             else
             {
-                if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width - ((int)110)), (float)((int)10), (float)((int)100), (float)((int)35)), "Play", this.buttonStyle))
+                if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width - 110, 10, 100, 35), "Play", this.buttonStyle))
                 {
                     this.shouldStop = false;
-                    this.audio.PlayOneShot(this.fruitEatSound, (this.hSliderValue / ((int)10)));
+                    this.audio.PlayOneShot(this.fruitEatSound, this.hSliderValue / 10);
                 }
             }
         }
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.dead))
         {
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float)((UnityEngine.Screen.width / ((int)2)) - ((int)150)), (float)((UnityEngine.Screen.height / ((int)2)) + ((int)45)), (float)((int)300), (float)((int)120)), "Results: \n\r You scored " + this.score + " points \n\r in " + (this.time / ((int)50)) + " seconds. \n\r High Score: " + this.highScore, this.buttonStyle);
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)((UnityEngine.Screen.width / ((int)2)) - ((int)50)), (float)(UnityEngine.Screen.height / ((int)2)), (float)((int)100), (float)((int)30)), "Reset", this.buttonStyle))
+            UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 150, UnityEngine.Screen.height / 2 + 45, 300, 120), "Results: \n\r You scored " + this.score + " points \n\r in " + (this.time / 50) + " seconds. \n\r High Score: " + this.highScore, this.buttonStyle);
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 50, UnityEngine.Screen.height / 2, 100, 30), "Reset", this.buttonStyle))
             {
-                UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
-                UnityEngine.Application.LoadLevel(((int)0));
+                UnityEngine.Object.Destroy(this.gameObject);
+                UnityEngine.Application.LoadLevel(0);
             }
             this.gameTitle.GetComponent<UnityEngine.TextMesh>().text = "3D Snake!";
         }
-        if ((Boo.Lang.Runtime.RuntimeServices.ToBool(this.started) && (!Boo.Lang.Runtime.RuntimeServices.ToBool(this.shouldStop))))
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.started) && !Boo.Lang.Runtime.RuntimeServices.ToBool(this.shouldStop))
         {
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width - ((int)110)), (float)((int)10), (float)((int)100), (float)((int)35)), "Pause", this.buttonStyle))
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width - 110, 10, 100, 35), "Pause", this.buttonStyle))
             {
                 this.shouldStop = true;
-                this.audio.PlayOneShot(this.fruitEatSound, (this.hSliderValue / ((int)10)));
+                this.audio.PlayOneShot(this.fruitEatSound, this.hSliderValue / 10);
             }
         }
         {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.showSound))
             {
-                this.hSliderValue = UnityEngine.GUI.VerticalSlider(new UnityEngine.Rect((float)(UnityEngine.Screen.width - ((int)65)), (float)(UnityEngine.Screen.height - ((int)120)), (float)((int)10), (float)((int)70)), this.hSliderValue, 10, (float)0);
-                this.soundPanel.renderer.enabled = ((bool)true);
+                this.hSliderValue = UnityEngine.GUI.VerticalSlider(new UnityEngine.Rect(UnityEngine.Screen.width - 65, UnityEngine.Screen.height - 120, 10, 70), this.hSliderValue, 10, 0);
+                this.soundPanel.renderer.enabled = true;
             }
             else
             {
-                this.soundPanel.renderer.enabled = ((bool)false);
+                this.soundPanel.renderer.enabled = false;
             }
         }
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width - ((int)110)), (float)(UnityEngine.Screen.height - ((int)40)), (float)((int)100), (float)((int)30)), "Sound", this.buttonStyle))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width - 110, UnityEngine.Screen.height - 40, 100, 30), "Sound", this.buttonStyle))
         {
             this.showSound = !Boo.Lang.Runtime.RuntimeServices.ToBool(this.showSound);
         }
