@@ -52,7 +52,7 @@ public class snake : UnityEngine.MonoBehaviour
     public float hSliderValue;
     public int highScore;
     public System.Object showSound;
-    public int testCount;
+    public int fruitDelay;
     public bool isKongregate;
     public int userId;
     public string username;
@@ -114,7 +114,7 @@ public class snake : UnityEngine.MonoBehaviour
         this.x = 1;
         this.y = 0;
         this.z = 0;
-        this.testCount = 200;
+        this.fruitDelay = 200;
         int i = 0;
         for (; i <= this.fruitCount; i++)
         {
@@ -184,15 +184,15 @@ public class snake : UnityEngine.MonoBehaviour
                     currentBody.tag = "Untagged";
                 }
             }
-            if (this.testCount > 0)
+            if (this.fruitDelay > 0)
             {
-                this.testCount = this.testCount - 1;
+                this.fruitDelay = this.fruitDelay - 1;
             }
             else
             {
-                if (this.testCount == 0)
+                if (this.fruitDelay == 0)
                 {
-                    this.testCount = 200;
+                    this.fruitDelay = 200;
                     this.setTempPosition();
                     this.addFruit();
                 }
@@ -329,8 +329,8 @@ public class snake : UnityEngine.MonoBehaviour
         UnityEngine.Vector3 newPosition = new UnityEngine.Vector3();
         if (this.bodyArray.length > 0)
         {
-            UnityEngine.GameObject lastForm = (UnityEngine.GameObject)this.bodyArray[this.bodyArray.length - 1];
-            newPosition = lastForm.transform.position;
+            UnityEngine.GameObject lastBody = (UnityEngine.GameObject)this.bodyArray[this.bodyArray.length - 1];
+            newPosition = lastBody.transform.position;
         }
         else
         {
@@ -418,10 +418,10 @@ public class snake : UnityEngine.MonoBehaviour
         }
     }
     
-    public virtual System.Collections.IEnumerator MoveObject(UnityEngine.GameObject selectedFruit, float time)
+    public virtual System.Collections.IEnumerator MoveObject(UnityEngine.GameObject selectedFruit, float strength)
     {
         UnityEngine.Vector3 magnetField = this.transform.position - selectedFruit.transform.position;
-        selectedFruit.rigidbody.AddForce(magnetField * time);
+        selectedFruit.rigidbody.AddForce(magnetField * strength);
         yield return null;
     }
     
