@@ -1484,11 +1484,11 @@ public class snake : UnityEngine.MonoBehaviour
     
     public virtual void rotateCamera()
     {
-        int i = ((int)0);
-        for (; (i < UnityScript.Lang.Extensions.get_length((System.Array)this.wallBlocks)); i++)
+        int i = 0;
+        for (; i < UnityScript.Lang.Extensions.get_length(this.wallBlocks); i++)
         {
             UnityEngine.GameObject currentWall = this.wallBlocks[i];
-            if ((((string)currentWall.tag) == ("Wall" + this.goToSide)))
+            if (currentWall.tag == "Wall" + this.goToSide)
             {
                 currentWall.active = false;
             }
