@@ -31,9 +31,9 @@ public static class Scenes
         {
             game.Fruits[i] = Scenes.Prefab("Fruit" + i);
         }
-        game.walls = new UnityEngine.GameObject[6];
-        game.wallBlocks = new UnityEngine.GameObject[6];
-        for (int i = 0; i < 6; i++)
+        game.walls = new UnityEngine.GameObject[Scenes.faces.Length];
+        game.wallBlocks = new UnityEngine.GameObject[Scenes.faces.Length];
+        for (int i = 0; i < Scenes.faces.Length; i++)
         {
             game.walls[i] = Scenes.Wall("Wall " + Scenes.faces[i], "Wall", Scenes.outward[i], 10.1f, 0.2f);
             game.walls[i].AddComponent(typeof(UnityEngine.Collider));
