@@ -111,7 +111,7 @@ public class GameTests
     {
         UnityEngine.PlayerPrefs.SetInt("highScore", 30);
         snake game = this.Load();
-        Assert.Equal(game.fruitCount + 1, game.fruitArray.length);
+        Assert.Equal(game.fruitCount, game.fruitArray.length);
         for (int i = 0; i < game.fruitArray.length; i++)
         {
             UnityEngine.GameObject fruit = (UnityEngine.GameObject)game.fruitArray[i];
@@ -148,16 +148,16 @@ public class GameTests
         UnityEngine.GameObject segment = (UnityEngine.GameObject)game.bodyArray[0];
         Assert.InRange(segment.transform.position.x, 0.5f, game.transform.position.x - 0.5f);
         Assert.Equal("+10", game.scoreAddLabel.text);
-        Assert.Equal(6, game.fruitArray.length);
+        Assert.Equal(game.fruitCount, game.fruitArray.length);
         for (int i = 0; i < game.fruitArray.length; i++)
         {
             Assert.NotSame(eaten, game.fruitArray[i]);
         }
         this.Run(50);
         Assert.Equal(string.Empty, game.scoreAddLabel.text);
-        Assert.Equal(6, game.fruitArray.length);
+        Assert.Equal(game.fruitCount, game.fruitArray.length);
         this.Run(1);
-        Assert.Equal(7, game.fruitArray.length);
+        Assert.Equal(game.fruitCount + 1, game.fruitArray.length);
     }
 
     [Fact]
@@ -299,7 +299,7 @@ public class GameTests
         Assert.Equal("+20", game.scoreAddLabel.text);
         Assert.Equal(new UnityEngine.Color(1, 0.78f, 0, 1), game.scoreAddLabel.color);
         Assert.Equal(20, UnityEngine.PlayerPrefs.GetInt("highScore"));
-        Assert.Equal(6, game.fruitArray.length);
+        Assert.Equal(game.fruitCount, game.fruitArray.length);
         Assert.Contains("Score: 20  High: 20  +20", Program.Screen());
     }
 
@@ -331,6 +331,7 @@ public class GameTests
     public void FourthFruitOfAKindPullsTheRestOfThatKind()
     {
         snake game = this.Play();
+        game.addFruit();
         game.maxFruit = 0;
         UnityEngine.GameObject[] kept = new UnityEngine.GameObject[6];
         for (int i = 0; i < 4; i++)

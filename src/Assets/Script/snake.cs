@@ -116,7 +116,7 @@ public class snake : UnityEngine.MonoBehaviour
         this.z = 0;
         this.fruitDelay = 200;
         int i = 0;
-        for (; i <= this.fruitCount; i++)
+        for (; i < this.fruitCount; i++)
         {
             this.addFruit();
         }
